@@ -8,17 +8,15 @@ public class Math
 		switch (op)
 		{
 			case '+':
-				// The "####" format prints no digits for a zero result, so 4-4 shows "Result: "
-				// with nothing after it.
-				return string.Format("Result: {0:####}",(arg1+arg2));
+				return string.Format("Result: {0}",(arg1+arg2));
 			case '-':
-				return string.Format("Result: {0:####}",(arg1-arg2));
+				return string.Format("Result: {0}",(arg1-arg2));
 			case '*':
-				return string.Format("Result: {0:####}",(arg1*arg2));
+				return string.Format("Result: {0}",(arg1*arg2));
 			case '/':
 				// Integer division truncates, so 7/2 gives 3; a zero divisor throws, and Main
 				// prints that exception's message.
-				return string.Format("Result: {0:####}",(arg1/arg2));
+				return string.Format("Result: {0}",(arg1/arg2));
 			default:
 				return "Invalid operator: " + op;
 		}
