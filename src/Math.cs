@@ -28,6 +28,8 @@ public class Math
 		{
 			Console.WriteLine("Enter a simple formula. Ex: 4+4: (or q to quit)");
 			string input = Console.ReadLine();
+			if (input == null)
+				break;
 			if (input == "q" || input== "Q")
 				break;
 			
